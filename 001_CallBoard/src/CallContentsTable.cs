@@ -9,7 +9,7 @@ namespace CallBoard
         /// <summary>
         /// Relative path, resolved against the process working directory.
         /// </summary>
-        const  string dbPath = @"AppData\Call.db";
+        const  string dbPath = @"AppData/Call.db";
         static readonly string connString = @"Data Source =" + dbPath;
         static string[] contentsArray;
 

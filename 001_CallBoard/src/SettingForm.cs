@@ -52,14 +52,14 @@ namespace CallBoard
         /// </summary>
         private void RefreshCallContentsDGV()
         {
-            var caption = @"AppData\Call.db";
+            var caption = @"AppData/Call.db";
             Conn = new SQLiteConnection("Data Source=" + caption);
             Conn.Open();
             Datatable = new DataTable();
-            callContentsDataGridView.DataSource = Datatable;
             Datatable.Clear();
             Adapter = new SQLiteDataAdapter("SELECT * FROM CallContents order by SQNum, Content;", Conn);
             Adapter.Fill(Datatable);
+            callContentsDataGridView.DataSource = Datatable;
             // 行ヘッダーは幅を狭くし、列幅は固定の割合で設定
             callContentsDataGridView.RowHeadersWidth = 30;
             var width = callContentsDataGridView.Width - 50;

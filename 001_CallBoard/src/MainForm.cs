@@ -1,0 +1,102 @@
+using System;
+using System.Windows.Forms;
+
+namespace CallBoard
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// ロード時の処理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            Text = AppClass.FormTitle;
+            LoadSettings();
+            RefreshBoard();
+        }
+        /// <summary>
+        /// 設定と呼び出し内容リストの読み込み
+        /// </summary>
+        private void LoadSettings()
+        {
+            // CallingTableは最初の使用時にBoardデータのパスを決めるので、先に設定を読む
+            SettingTable.SetPropertiesFromDB();
+            contentsListBox.Items.Clear();
+            contentsListBox.Items.AddRange(CallContentsTable.GetContentsArray());
+            refreshTimer.Interval = int.Parse(SettingTable.FormRefreshInterval) * 1000;
+            refreshTimer.Start();
+        }
+        /// <summary>
+        /// Boardの更新
+        /// </summary>
+        internal void RefreshBoard()
+        {
+            CallingTable.ReadCalling();
+            myCallContentLabel.Text = CallingTable.CallingContent;
+            myCallTimeLabel.Text = CallingTable.CallingTime;
+            boardListBox.Items.Clear();
+            boardListBox.Items.AddRange(CallingTable.GetCallingArray());
+        }
+        /// <summary>
+        /// 更新タイマー
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void RefreshTimer_Tick(object sender, EventArgs e)
+        {
+            RefreshBoard();
+        }
+        /// <summary>
+        /// 呼び出しボタンクリック
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void CallButton_Click(object sender, EventArgs e)
+        {
+            if (contentsListBox.SelectedItem == null)
+            {
+                return;
+            }
+            CallingTable.AddCalling(contentsListBox.SelectedItem.ToString());
+            RefreshBoard();
+        }
+        /// <summary>
+        /// クリアボタンクリック
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ClearButton_Click(object sender, EventArgs e)
+        {
+            if (boardListBox.SelectedItem == null)
+            {
+                return;
+            }
+            // Boardの行は「呼び出し名	内容	時刻」
+            CallingTable.DeleteCalling(boardListBox.SelectedItem.ToString().Split('\t')[0]);
+            RefreshBoard();
+        }
+        /// <summary>
+        /// 設定ボタンクリック
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void SettingButton_Click(object sender, EventArgs e)
+        {
+            using (var settingForm = new SettingForm())
+            {
+                settingForm.ShowDialog(this);
+            }
+            LoadSettings();
+            RefreshBoard();
+        }
+    }
+}
