@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using CallBoard;
 using Xunit;
@@ -44,6 +45,34 @@ namespace Tests
                 form.clearButton.PerformClick();
                 Assert.Empty(OwnRows(form));
                 Assert.Equal("", form.myCallContentLabel.Text);
+            }
+        }
+
+        [Fact]
+        public void NewCallColoursTheBoardForBackgroundColorMinuteOnly()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Call(form, "来客です");
+                Assert.Equal(Color.Yellow, form.boardListBox.BackColor);
+            }
+            var minutes = SettingTable.BackgroundColorMinute;
+            SettingTable.BackgroundColorMinute = "0";
+            SettingTable.UpdateDBFromProperties();
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    Assert.Equal(SystemColors.Window, form.boardListBox.BackColor);
+                }
+            }
+            finally
+            {
+                SettingTable.BackgroundColorMinute = minutes;
+                SettingTable.UpdateDBFromProperties();
+                CallingTable.DeleteCalling(SettingTable.CallName);
             }
         }
 

@@ -1,10 +1,24 @@
 using System;
+using System.Drawing;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace CallBoard
 {
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// 新規呼び出しの音声ファイル
+        /// </summary>
+        private const string soundPath = "AppData/Call.wav";
+        /// <summary>
+        /// これまでに見た一番新しい呼び出しの時刻
+        /// </summary>
+        private string newestCallTime = "";
+        /// <summary>
+        /// Boardに背景色をつけておく期限
+        /// </summary>
+        private DateTime colorUntil;
         /// <summary>
         /// コンストラクタ
         /// </summary>
@@ -44,7 +58,18 @@ namespace CallBoard
             myCallContentLabel.Text = CallingTable.CallingContent;
             myCallTimeLabel.Text = CallingTable.CallingTime;
             boardListBox.Items.Clear();
-            boardListBox.Items.AddRange(CallingTable.GetCallingArray());
+            var callingArray = CallingTable.GetCallingArray();
+            boardListBox.Items.AddRange(callingArray);
+            // 時刻順なので最後の行が一番新しい
+            var callTime = callingArray.Length == 0 ? "" : callingArray[callingArray.Length - 1].Split('\t')[2];
+            if (string.CompareOrdinal(callTime, newestCallTime) > 0)
+            {
+                newestCallTime = callTime;
+                colorUntil = DateTime.Parse(callTime).AddMinutes(int.Parse(SettingTable.BackgroundColorMinute));
+                // 再生中は待つので、UIスレッドの外で鳴らす
+                Task.Run(() => new Sound(soundPath, 2000).Play());
+            }
+            boardListBox.BackColor = DateTime.Now < colorUntil ? Color.Yellow : SystemColors.Window;
         }
         /// <summary>
         /// 更新タイマー
