@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using CallBoard;
 using Xunit;
@@ -8,8 +10,22 @@ using Xunit;
 
 namespace Tests
 {
-    public class CallBoardTests
+    public class CallBoardTests : IDisposable
     {
+        // 出荷した未登録の登録ファイル。各テストの後に戻す
+        readonly byte[] shippedSetting = File.ReadAllBytes("Call.setting");
+
+        public void Dispose() => File.WriteAllBytes("Call.setting", shippedSetting);
+
+        // 会社名だけを登録した状態（パスワードはないので試用版）で開く
+        static MainForm ShowMainForm()
+        {
+            RegistCompany.MakeCode("テスト会社");
+            var form = new MainForm();
+            form.Show();
+            return form;
+        }
+
         static string[] OwnRows(MainForm form) =>
             form.boardListBox.Items.Cast<string>().Where(r => r.StartsWith(SettingTable.CallName + "\t")).ToArray();
 
@@ -22,9 +38,8 @@ namespace Tests
         [Fact]
         public void CallPostedFromMainFormAppearsOnBoardAndASecondOneReplacesIt()
         {
-            using (var form = new MainForm())
+            using (var form = ShowMainForm())
             {
-                form.Show();
                 Call(form, "来客です");
                 Assert.Contains("\t来客です\t", Assert.Single(OwnRows(form)));
                 Call(form, "お電話です");
@@ -37,9 +52,8 @@ namespace Tests
         [Fact]
         public void ClearRemovesTheSelectedBoardRow()
         {
-            using (var form = new MainForm())
+            using (var form = ShowMainForm())
             {
-                form.Show();
                 Call(form, "来客です");
                 form.boardListBox.SelectedItem = OwnRows(form)[0];
                 form.clearButton.PerformClick();
@@ -51,9 +65,8 @@ namespace Tests
         [Fact]
         public void NewCallColoursTheBoardForBackgroundColorMinuteOnly()
         {
-            using (var form = new MainForm())
+            using (var form = ShowMainForm())
             {
-                form.Show();
                 Call(form, "来客です");
                 Assert.Equal(Color.Yellow, form.boardListBox.BackColor);
             }
@@ -74,6 +87,68 @@ namespace Tests
                 SettingTable.UpdateDBFromProperties();
                 CallingTable.DeleteCalling(SettingTable.CallName);
             }
+        }
+
+        [Fact]
+        public void WrongPasswordLeavesTrialAndClearsTheStoredRegistration()
+        {
+            using (var form = ShowMainForm())
+            {
+                Assert.True(RegistSetting.IsTrial);
+                Assert.Equal("CallBoard Ver2.00  テスト会社  【試用版】", form.Text);
+                Assert.False(RegistForm.Regist("別の会社", "U001", "2099/12/31", "12#3_4A56789"));
+                Assert.True(RegistSetting.IsTrial);
+                Assert.Equal("テスト会社", RegistCompany.CompanyName());
+                var settings = CallBoard.Properties.Settings.Default;
+                Assert.Equal(new string[3], new[] { settings.UserID, settings.UseByDate, settings.Password });
+            }
+        }
+
+        [Fact]
+        public void TrialKeepsTwoBoardRows()
+        {
+            using (var form = ShowMainForm())
+            {
+                var callName = SettingTable.CallName;
+                var names = new[] { "1階", "2階", "3階" };
+                try
+                {
+                    foreach (var name in names)
+                    {
+                        SettingTable.CallName = name;
+                        CallingTable.AddCalling("来客です");
+                    }
+                    form.RefreshBoard();
+                    Assert.Equal(2, form.boardListBox.Items.Count);
+                }
+                finally
+                {
+                    SettingTable.CallName = callName;
+                    foreach (var name in names)
+                    {
+                        CallingTable.DeleteCalling(name);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void PasswordCodeRoundTrips()
+        {
+            Assert.Equal("12#3_4A56789", PasswordClass.BreakCode(PasswordClass.MakeCode("12#3_4A56789")));
+        }
+
+        [Fact]
+        public void RegistrationFileChecks()
+        {
+            Assert.False(RegistCompany.IllegalCheck());
+            Assert.Equal("NoRegist", RegistCompany.RegistCheck());
+            RegistCompany.MakeCode("株式会社テスト");
+            Assert.Equal("株式会社テスト", RegistCompany.CompanyName());
+            Assert.False(RegistCompany.IllegalCheck());
+            Assert.Equal("OK", RegistCompany.RegistCheck());
+            File.Delete("Call.setting");
+            Assert.True(RegistCompany.IllegalCheck());
         }
 
         [Fact]

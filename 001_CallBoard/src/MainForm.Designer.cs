@@ -36,6 +36,7 @@ namespace CallBoard
             this.boardListBox = new System.Windows.Forms.ListBox();
             this.clearButton = new System.Windows.Forms.Button();
             this.settingButton = new System.Windows.Forms.Button();
+            this.registButton = new System.Windows.Forms.Button();
             this.refreshTimer = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
@@ -122,7 +123,7 @@ namespace CallBoard
             this.clearButton.Font = new System.Drawing.Font("MS UI Gothic", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.clearButton.Location = new System.Drawing.Point(360, 450);
             this.clearButton.Name = "clearButton";
-            this.clearButton.Size = new System.Drawing.Size(190, 70);
+            this.clearButton.Size = new System.Drawing.Size(125, 70);
             this.clearButton.TabIndex = 8;
             this.clearButton.Text = "クリア";
             this.clearButton.UseVisualStyleBackColor = true;
@@ -131,13 +132,24 @@ namespace CallBoard
             // settingButton
             // 
             this.settingButton.Font = new System.Drawing.Font("MS UI Gothic", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.settingButton.Location = new System.Drawing.Point(570, 450);
+            this.settingButton.Location = new System.Drawing.Point(497, 450);
             this.settingButton.Name = "settingButton";
-            this.settingButton.Size = new System.Drawing.Size(190, 70);
+            this.settingButton.Size = new System.Drawing.Size(125, 70);
             this.settingButton.TabIndex = 9;
             this.settingButton.Text = "設定";
             this.settingButton.UseVisualStyleBackColor = true;
             this.settingButton.Click += new System.EventHandler(this.SettingButton_Click);
+            // 
+            // registButton
+            // 
+            this.registButton.Font = new System.Drawing.Font("MS UI Gothic", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.registButton.Location = new System.Drawing.Point(635, 450);
+            this.registButton.Name = "registButton";
+            this.registButton.Size = new System.Drawing.Size(125, 70);
+            this.registButton.TabIndex = 10;
+            this.registButton.Text = "登録";
+            this.registButton.UseVisualStyleBackColor = true;
+            this.registButton.Click += new System.EventHandler(this.RegistButton_Click);
             // 
             // refreshTimer
             // 
@@ -148,6 +160,7 @@ namespace CallBoard
             this.AutoScaleDimensions = new System.Drawing.SizeF(17F, 33F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.registButton);
             this.Controls.Add(this.settingButton);
             this.Controls.Add(this.clearButton);
             this.Controls.Add(this.boardListBox);
@@ -178,6 +191,7 @@ namespace CallBoard
         internal System.Windows.Forms.ListBox boardListBox;
         internal System.Windows.Forms.Button clearButton;
         private System.Windows.Forms.Button settingButton;
+        private System.Windows.Forms.Button registButton;
         private System.Windows.Forms.Timer refreshTimer;
     }
 }

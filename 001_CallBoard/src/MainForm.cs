@@ -33,9 +33,44 @@ namespace CallBoard
         /// <param name="e"></param>
         private void MainForm_Load(object sender, EventArgs e)
         {
-            Text = AppClass.FormTitle;
+            // 登録ファイルがないか壊れていれば終了
+            if (RegistCompany.IllegalCheck())
+            {
+                MessageBox.Show("登録ファイル（Call.setting）がないか、壊れています。終了します。", AppClass.AppName);
+                Close();
+                return;
+            }
+            if (RegistSetting.IsNeedRegist())
+            {
+                RegistSetting.IsTrial = true;
+            }
+            if (RegistCompany.RegistCheck() == "NoRegist")
+            {
+                OpenRegistForm();
+            }
+            SetTitle();
             LoadSettings();
             RefreshBoard();
+        }
+        /// <summary>
+        /// タイトルにアプリ名・バージョン・会社名、試用中はその印
+        /// </summary>
+        private void SetTitle()
+        {
+            AppClass.FormTitle = AppClass.AppName + " Ver" + AppClass.Version + "  " + RegistCompany.CompanyName() +
+                                 (RegistSetting.IsTrial ? "  【試用版】" : "");
+            Text = AppClass.FormTitle;
+        }
+        /// <summary>
+        /// 登録画面を開く
+        /// </summary>
+        private void OpenRegistForm()
+        {
+            using (var registForm = new RegistForm())
+            {
+                registForm.ShowDialog(this);
+            }
+            SetTitle();
         }
         /// <summary>
         /// 設定と呼び出し内容リストの読み込み
@@ -122,6 +157,15 @@ namespace CallBoard
             }
             LoadSettings();
             RefreshBoard();
+        }
+        /// <summary>
+        /// 登録ボタンクリック
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void RegistButton_Click(object sender, EventArgs e)
+        {
+            OpenRegistForm();
         }
     }
 }

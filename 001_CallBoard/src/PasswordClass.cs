@@ -100,7 +100,7 @@ namespace CallBoard
             }
             var returnCode = Encoding.GetEncoding("shift_jis").GetString(bytes);
             // 頭のMireTecを取り除いて返す
-            return returnCode.Substring(9);
+            return returnCode.Substring(7);
         }
     }
 }

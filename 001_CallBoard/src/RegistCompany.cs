@@ -57,7 +57,7 @@ namespace CallBoard
         public static string CompanyName()
         {
             var returnCode = BreakCode();
-            return returnCode.Substring(10, returnCode.Length - 10);
+            return returnCode.Substring(8, returnCode.Length - 8);
         }
         /// <summary>
         /// 不正ファイルチェック
@@ -74,7 +74,7 @@ namespace CallBoard
             else
             {
                 var returnCode = BreakCode();
-                if (returnCode.Length <= 10 || returnCode.Substring(0, 10) != "MireTec_")
+                if (returnCode.Length <= 8 || returnCode.Substring(0, 8) != "MireTec_")
                 {
                     returnBool = true;
                 }
