@@ -7,7 +7,7 @@ namespace CareCall
 {
     static class RequestsTable
     {
-        private const string dbPath = @"AppData\CareCall.db";
+        private const string dbPath = @"AppData/CareCall.db";
         private static readonly string connString = string.Format("Data Source ={0}", dbPath);
         public static string[] RequestsArray { private get; set; }
 
