@@ -75,9 +75,8 @@ namespace Tests
             SettingTable.UpdateDBFromProperties();
             try
             {
-                using (var form = new MainForm())
+                using (var form = ShowMainForm())
                 {
-                    form.Show();
                     Assert.Equal(SystemColors.Window, form.boardListBox.BackColor);
                 }
             }
