@@ -19,13 +19,12 @@ int mciSendString(const char *command, char *buffer, int bufferSize, void *hwndC
         char path[4096];
         const char *start = command + 6;
         const char *end = strchr(start, '"');
-        size_t length = end ? (size_t)(end - start) : 0;
-        if (end == NULL || length >= sizeof path)
+        if (end == NULL || (size_t)(end - start) >= sizeof path)
         {
             return MCIERR_FILE_NOT_FOUND;
         }
-        memcpy(path, start, length);
-        path[length] = '\0';
+        memcpy(path, start, end - start);
+        path[end - start] = '\0';
         return access(path, R_OK) == 0 ? 0 : MCIERR_FILE_NOT_FOUND;
     }
     return 0;
