@@ -27,7 +27,7 @@ namespace CallBoard
         {
             this.boardDataPathTextBox = new System.Windows.Forms.TextBox();
             this.boardDataPathButton = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.boardDataPathLabel = new System.Windows.Forms.Label();
             this.callNameTextBox = new System.Windows.Forms.TextBox();
             this.callNameLabel = new System.Windows.Forms.Label();
             this.updateCheckBox = new System.Windows.Forms.CheckBox();
@@ -36,7 +36,7 @@ namespace CallBoard
             this.updateTimeUnitLabel = new System.Windows.Forms.Label();
             this.backColorTimeUnitLabel = new System.Windows.Forms.Label();
             this.backColorTimeLabel = new System.Windows.Forms.Label();
-            this.backgrounfColorMinuteTextBox = new System.Windows.Forms.TextBox();
+            this.backgroundColorMinuteTextBox = new System.Windows.Forms.TextBox();
             this.contentsLabel = new System.Windows.Forms.Label();
             this.callContentsDataGridView = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.callContentsDataGridView)).BeginInit();
@@ -63,15 +63,15 @@ namespace CallBoard
             this.boardDataPathButton.UseVisualStyleBackColor = true;
             this.boardDataPathButton.Click += new System.EventHandler(this.BoardDataPathButton_Click);
             // 
-            // label1
+            // boardDataPathLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("MS UI Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label1.Location = new System.Drawing.Point(54, 411);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(473, 21);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "■Boardデータのパス（全員が同じファイルを指定のこと。）";
+            this.boardDataPathLabel.AutoSize = true;
+            this.boardDataPathLabel.Font = new System.Drawing.Font("MS UI Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.boardDataPathLabel.Location = new System.Drawing.Point(54, 411);
+            this.boardDataPathLabel.Name = "boardDataPathLabel";
+            this.boardDataPathLabel.Size = new System.Drawing.Size(473, 21);
+            this.boardDataPathLabel.TabIndex = 5;
+            this.boardDataPathLabel.Text = "■Boardデータのパス（全員が同じファイルを指定のこと。）";
             // 
             // callNameTextBox
             // 
@@ -158,16 +158,16 @@ namespace CallBoard
             this.backColorTimeLabel.TabIndex = 11;
             this.backColorTimeLabel.Text = "■Boardの新規呼出し後に\r\n\u3000背景色をつける時間";
             // 
-            // backgrounfColorMinuteTextBox
+            // backgroundColorMinuteTextBox
             // 
-            this.backgrounfColorMinuteTextBox.BackColor = System.Drawing.Color.White;
-            this.backgrounfColorMinuteTextBox.Font = new System.Drawing.Font("MS UI Gothic", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.backgrounfColorMinuteTextBox.Location = new System.Drawing.Point(486, 294);
-            this.backgrounfColorMinuteTextBox.Name = "backgrounfColorMinuteTextBox";
-            this.backgrounfColorMinuteTextBox.Size = new System.Drawing.Size(187, 55);
-            this.backgrounfColorMinuteTextBox.TabIndex = 10;
-            this.backgrounfColorMinuteTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.backgrounfColorMinuteTextBox.TextChanged += new System.EventHandler(this.BackgroundColorMinuteTextBox_TextChanged);
+            this.backgroundColorMinuteTextBox.BackColor = System.Drawing.Color.White;
+            this.backgroundColorMinuteTextBox.Font = new System.Drawing.Font("MS UI Gothic", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.backgroundColorMinuteTextBox.Location = new System.Drawing.Point(486, 294);
+            this.backgroundColorMinuteTextBox.Name = "backgroundColorMinuteTextBox";
+            this.backgroundColorMinuteTextBox.Size = new System.Drawing.Size(187, 55);
+            this.backgroundColorMinuteTextBox.TabIndex = 10;
+            this.backgroundColorMinuteTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.backgroundColorMinuteTextBox.TextChanged += new System.EventHandler(this.BackgroundColorMinuteTextBox_TextChanged);
             // 
             // contentsLabel
             // 
@@ -200,7 +200,7 @@ namespace CallBoard
             this.Controls.Add(this.callContentsDataGridView);
             this.Controls.Add(this.backColorTimeUnitLabel);
             this.Controls.Add(this.backColorTimeLabel);
-            this.Controls.Add(this.backgrounfColorMinuteTextBox);
+            this.Controls.Add(this.backgroundColorMinuteTextBox);
             this.Controls.Add(this.updateTimeUnitLabel);
             this.Controls.Add(this.updateCheckBox);
             this.Controls.Add(this.updateTimeLabel);
@@ -208,7 +208,7 @@ namespace CallBoard
             this.Controls.Add(this.callNameLabel);
             this.Controls.Add(this.formRefreshIntervalTextBox);
             this.Controls.Add(this.callNameTextBox);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.boardDataPathLabel);
             this.Controls.Add(this.boardDataPathButton);
             this.Controls.Add(this.boardDataPathTextBox);
             this.Font = new System.Drawing.Font("MS UI Gothic", 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -225,7 +225,7 @@ namespace CallBoard
 
         private System.Windows.Forms.TextBox boardDataPathTextBox;
         private System.Windows.Forms.Button boardDataPathButton;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label boardDataPathLabel;
         private System.Windows.Forms.TextBox callNameTextBox;
         private System.Windows.Forms.Label callNameLabel;
         private System.Windows.Forms.CheckBox updateCheckBox;
@@ -234,7 +234,7 @@ namespace CallBoard
         private System.Windows.Forms.Label updateTimeUnitLabel;
         private System.Windows.Forms.Label backColorTimeUnitLabel;
         private System.Windows.Forms.Label backColorTimeLabel;
-        private System.Windows.Forms.TextBox backgrounfColorMinuteTextBox;
+        private System.Windows.Forms.TextBox backgroundColorMinuteTextBox;
         private System.Windows.Forms.Label contentsLabel;
         private System.Windows.Forms.DataGridView callContentsDataGridView;
     }

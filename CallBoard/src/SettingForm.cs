@@ -39,7 +39,7 @@ namespace CallBoard
             SettingTable.SetPropertiesFromDB();
             callNameTextBox.Text = SettingTable.CallName;
             formRefreshIntervalTextBox.Text = SettingTable.FormRefreshInterval;
-            backgrounfColorMinuteTextBox.Text = SettingTable.BackgroundColorMinute;
+            backgroundColorMinuteTextBox.Text = SettingTable.BackgroundColorMinute;
             boardDataPathTextBox.Text = SettingTable.BoardDataPath;
             // 呼び出しリストを呼び出し内容DGVにセット
             RefreshCallContentsDGV();
@@ -52,8 +52,8 @@ namespace CallBoard
         /// </summary>
         private void RefreshCallContentsDGV()
         {
-            var caption = @"AppData/Call.db";
-            Conn = new SQLiteConnection("Data Source=" + caption);
+            var dbPath = @"AppData/Call.db";
+            Conn = new SQLiteConnection("Data Source=" + dbPath);
             Conn.Open();
             Datatable = new DataTable();
             Datatable.Clear();
@@ -146,7 +146,7 @@ namespace CallBoard
                 {
                     SettingTable.CallName = callNameTextBox.Text;
                     SettingTable.FormRefreshInterval = formRefreshIntervalTextBox.Text;
-                    SettingTable.BackgroundColorMinute = backgrounfColorMinuteTextBox.Text;
+                    SettingTable.BackgroundColorMinute = backgroundColorMinuteTextBox.Text;
                     SettingTable.BoardDataPath = boardDataPathTextBox.Text;
                     // DBに登録
                     SettingTable.UpdateDBFromProperties();
