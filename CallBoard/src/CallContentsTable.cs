@@ -36,7 +36,6 @@ namespace CallBoard
                 contentsArray = new string[0];
 
                 SQLiteCommand cmd = db.CreateCommand();
-                string strText;
                 cmd.CommandText = "SELECT * FROM CallContents order by SQNum";
                 using (SQLiteDataReader dr = cmd.ExecuteReader())
                 {
@@ -45,8 +44,7 @@ namespace CallBoard
                         cnt++;
                         // Grows the array by one per row, keeping entries in SQNum order.
                         Array.Resize(ref contentsArray, cnt);
-                        strText = dr["Content"].ToString();
-                        contentsArray[cnt-1] = strText;
+                        contentsArray[cnt-1] = dr["Content"].ToString();
                     }
                 }
              db.Close();

@@ -108,7 +108,6 @@ namespace CallBoard
             {
                 conn.Open();
                 callingArray = new string[0];
-                var readArray = new string[3];
 
                 var cmd = conn.CreateCommand();
                 cmd.CommandText = "SELECT * FROM Calling order by CallTime";
@@ -125,12 +124,9 @@ namespace CallBoard
                         }
 
                         Array.Resize(ref callingArray, cntRow);
-                        readArray[0] = reader["CallName"].ToString();
-                        readArray[1] = reader["CallContent"].ToString();
-                        readArray[2] = reader["CallTime"].ToString();
-                        callingArray[cntRow - 1] = readArray[0] + @"	" +
-                                                   readArray[1] + @"	" +
-                                                   readArray[2];
+                        callingArray[cntRow - 1] = reader["CallName"].ToString() + "\t" +
+                                                   reader["CallContent"].ToString() + "\t" +
+                                                   reader["CallTime"].ToString();
                     }
                 }
                 conn.Close();

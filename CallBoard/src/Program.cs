@@ -11,9 +11,8 @@ namespace CallBoard
         [STAThread]
         static void Main()
         {
-            string name = "CallBoard";
             // Mutexオブジェクトを作成する
-            var mutex = new Mutex(false, name);
+            var mutex = new Mutex(false, AppClass.AppName);
 
             var hasHandle = false;
 

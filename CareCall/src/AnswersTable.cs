@@ -38,15 +38,13 @@ namespace CareCall
                 // stored.
                 AnswersArray = new string[4];
                 SQLiteCommand command = conn.CreateCommand();
-                string value;
                 command.CommandText = "SELECT * FROM Answers order by Num";
                 using (SQLiteDataReader dr = command.ExecuteReader())
                 {
                     while (dr.Read())
                     {
                         // Only the Answer column is kept; Num serves just for ordering.
-                        value = dr["Answer"].ToString();
-                        AnswersArray[i] = value;
+                        AnswersArray[i] = dr["Answer"].ToString();
                         i++;
                         if (i >= 4)
                             break;

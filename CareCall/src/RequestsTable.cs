@@ -34,7 +34,6 @@ namespace CareCall
                 conn.Open();
                 RequestsArray = new string[8];
                 SQLiteCommand command = conn.CreateCommand();
-                string value;
                 command.CommandText = "SELECT * FROM Requests order by Num";
                 using (SQLiteDataReader dr = command.ExecuteReader())
                 {
@@ -42,8 +41,7 @@ namespace CareCall
                     {
                         // For example, Num 3 with the text "Water" becomes "3,Water", the same
                         // form the update splits apart.
-                        value = string.Concat(dr["Num"].ToString(), ",", dr["Request"].ToString());
-                        RequestsArray[num] = value;
+                        RequestsArray[num] = string.Concat(dr["Num"].ToString(), ",", dr["Request"].ToString());
                         num++;
                         if (num >= 8)
                             break;
