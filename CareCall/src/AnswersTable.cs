@@ -73,13 +73,13 @@ namespace CareCall
                     {
                         // Each entry is read as "num,answer"; text after a second comma is not
                         // stored.
-                        string[] str2 = str.Split(',');
+                        string[] fields = str.Split(',');
                         command.CommandText = "insert into Answers values (@num, @answer)";
                         command.Parameters.Clear();
                         // The number part must parse as an integer or the whole update stops
                         // before commit.
-                        command.Parameters.AddWithValue("@num", int.Parse(str2[0]));
-                        command.Parameters.AddWithValue("@answer", str2[1]);
+                        command.Parameters.AddWithValue("@num", int.Parse(fields[0]));
+                        command.Parameters.AddWithValue("@answer", fields[1]);
                         command.ExecuteNonQuery();
                     }
                     sqlTrans.Commit();

@@ -28,7 +28,7 @@ namespace CareCall
         /// </summary>
         private static int CreateDBArray()
         {
-            int num = 0;
+            int i = 0;
             using (SQLiteConnection conn = new SQLiteConnection(connString))
             {
                 conn.Open();
@@ -41,15 +41,15 @@ namespace CareCall
                     {
                         // For example, Num 3 with the text "Water" becomes "3,Water", the same
                         // form the update splits apart.
-                        RequestsArray[num] = string.Concat(dr["Num"].ToString(), ",", dr["Request"].ToString());
-                        num++;
-                        if (num >= 8)
+                        RequestsArray[i] = string.Concat(dr["Num"].ToString(), ",", dr["Request"].ToString());
+                        i++;
+                        if (i >= 8)
                             break;
                     }
                 }
                 conn.Close();
             }
-            return num;
+            return i;
         }
 
         /// <summary>
@@ -69,13 +69,13 @@ namespace CareCall
                     foreach (string str in RequestsArray)
                     {
                         // Text after a second comma in a request is dropped.
-                        string[] str2 = str.Split(',');
+                        string[] fields = str.Split(',');
                         command.CommandText = "insert into Requests values (@num, @request)";
                         command.Parameters.Clear();
                         // The number is passed as the split string, unlike the integer parse used
                         // for answers.
-                        command.Parameters.AddWithValue("@num", str2[0]);
-                        command.Parameters.AddWithValue("@request", str2[1]);
+                        command.Parameters.AddWithValue("@num", fields[0]);
+                        command.Parameters.AddWithValue("@request", fields[1]);
                         command.ExecuteNonQuery();
                     }
                     sqlTrans.Commit();
